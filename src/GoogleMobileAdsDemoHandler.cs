@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GoogleMobileAdsDemoHandler : MonoBehaviour {
+	public string AndroidPublicKey {
+		get {
+			return null;
+		}
+	}
+}
