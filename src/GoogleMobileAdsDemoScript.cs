@@ -34,12 +34,10 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour {
 
 	public void ShowRewardBasedVideo()
 	{
-		ShowOptions opt = new ShowOptions();
-
 		if (rotationID == 1) {
 			if (Advertisement.IsReady (zoneId)) {
 				
-				Advertisement.Show (zoneId, opt);
+				Advertisement.Show (zoneId, new ShowOptions ());
 				VideoOpened = true;
 				if (gameConfigs.needAdRotationVungle) {
 					rotationID = 2;
