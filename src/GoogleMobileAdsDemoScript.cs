@@ -112,7 +112,7 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour {
 				}
 			}
 			if (SelectedRewardVideoType == 2) {
-				UI_handlerScript.Instance.ResetAfterVidoe ();
+				UI_handlerScript.Instance.ResetAfterVideo ();
 			}
 
 		} //if..

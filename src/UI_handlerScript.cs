@@ -8,7 +8,7 @@ public class UI_handlerScript : MonoBehaviour {
 		Instance = this;
 	}
 
-	public void ResetAfterVidoe () {
+	public void ResetAfterVideo () {
 		GoogleMobileAdsDemoScript.myScript.SelectedRewardVideoType = 0;
 		print ("UI reset after the video");
 	}
